@@ -1,0 +1,31 @@
+/** This is an automatically generated class by FairyGUI. Please do not modify it. **/
+
+using FairyGUI;
+using FairyGUI.Utils;
+
+namespace UIDoggame
+{
+    public class UI_BackGround5 : GComponent
+    {
+        public GImage m_n7;
+        public GImage m_n8;
+        public GImage m_n9;
+        public GGroup m_n10;
+        public const string URL = "ui://nttwkbgrf7oud1zc";
+
+        public static UI_BackGround5 CreateInstance()
+        {
+            return (UI_BackGround5)UIPackage.CreateObject("UIDoggame", "BackGround5");
+        }
+
+        public override void ConstructFromXML(XML xml)
+        {
+            base.ConstructFromXML(xml);
+
+            m_n7 = (GImage)GetChildAt(0);
+            m_n8 = (GImage)GetChildAt(1);
+            m_n9 = (GImage)GetChildAt(2);
+            m_n10 = (GGroup)GetChildAt(3);
+        }
+    }
+}
