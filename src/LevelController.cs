@@ -453,7 +453,7 @@ public class LevelController : MonoBehaviour
 	private void clickTips(int index)
 	{
 		adController.instance.remove_banner();
-		bool bFlag = DataController.inst.getLevelTipsState(SceneManager.GetActiveScene().name.Split('_')[1]);
+		int bFlag = DataController.inst.getLevelTipsState(SceneManager.GetActiveScene().name.Split('_')[1]);
 		GameController.inst.tipsIndex = 3;
 
 		GameController.inst.callback_Reward();
@@ -741,7 +741,7 @@ public class LevelController : MonoBehaviour
 		});
 	}
 
-	public void playTransIndex(Transition m_trans, bool needLock)
+	public void playTransIndex(Transition m_trans, bool needLock = false)
 	{
 		isObj1AndObj2HaveEvent = true;
 		lockLevel();
