@@ -39,6 +39,24 @@ namespace Doggame.Tests
             Run("wait 4.1", "click btnSkip", "wait 1.1");
         }
 
+        /// <summary>From a first start through the level list into level n (1-20), ready to play.</summary>
+        protected static void ToLevel(int n)
+        {
+            ToMainMenu();
+            Run("click UIMain/btnStart", "click UIMain/btnStartChapter1", "click UIMain/glistLevels/#" + (n - 1), "wait 2.7");
+        }
+
+        /// <summary>The ending's dialog is shown with its achievement, which is now unlocked and marked.</summary>
+        protected static void AssertEnding(string achievement)
+        {
+            bool win = !achievement.Contains("_-");
+            GComponent dialog = Find<GComponent>(win ? "m_UI_UIWin" : "UILose");
+            Assert.True(Stage.Shown(dialog));
+            Assert.Equal(GameController.inst.getAchievementsInfo(achievement).Content, dialog.GetChild(win ? "txtWinContent" : "txtLoseContent").text);
+            Assert.True(DataController.inst.getAchievementsState(achievement));
+            Assert.Equal(win ? 1 : -1, DataController.inst.getAchievementsIsNew(achievement));
+        }
+
         protected static void Run(params string[] commands)
         {
             foreach (string command in commands) Program.Execute(command);
