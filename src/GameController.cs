@@ -268,12 +268,12 @@ public class GameController : MonoBehaviour {
 
             s.AppendInterval(0.016f).AppendCallback(delegate ()
             {
-                ((GRoot.inst.GetChild("m_UI_UITiLi") as UI_UITiLi).m_btnNo.onClick as EventListener).Call();
+                ((GRoot.inst.GetChild("m_UI_UITiLi") as UI_UITiLi)?.m_btnNo.onClick as EventListener)?.Call();
             })
             .Play();
 
             // A stamina reward restores stamina through setTiLi(10), which runs immediately, one
-            // frame before the dialog is closed.
+            // frame before a dialog still open is closed.
             DataController.inst.setTiLi(10);
 
         }

@@ -64,6 +64,10 @@ namespace Doggame.Tests
 
         protected static T Find<T>(string path) where T : GObject { return (T)Program.Find(path); }
 
-        protected static bool Shown(string path) { return Stage.Shown(Program.Find(path)); }
+        protected static bool Shown(string path)
+        {
+            try { return Stage.Shown(Program.Find(path)); }
+            catch (ArgumentException) { return false; }
+        }
     }
 }
