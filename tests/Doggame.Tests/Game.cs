@@ -24,10 +24,12 @@ namespace Doggame.Tests
             Console.SetOut(output);
         }
 
+        /// <summary>Game code's exceptions are caught and logged by the loop; none may have happened.</summary>
         public void Dispose()
         {
             EngineLoop.Reset();
             File.Delete(prefs);
+            Assert.DoesNotContain("Error: ", output.ToString());
         }
 
         protected static void Start() { Program.Start(); }
