@@ -9,14 +9,19 @@ namespace Doggame.Tests
         const string Level1 = "leveldognoentry/Content/";
 
         [Fact]
-        public void Level1PenOnTheLabelThenTheDoorWins()
+        public void Level1PenOnTheLabelThenTheDoorWinsFiveStaminaAndTheNextLevel()
         {
             ToLevel(1);
             Run("click " + Level1 + "ItemPen", "wait 0.6",
                 "drag leveldognoentry/UI/BackPack/ItemPen " + Level1 + "ItemDogNoEntryLabel", "wait 0.6",
                 "click " + Level1 + "n71", "wait 2.2");
             AssertEnding("dognoentry_1");
+            Assert.True(Shown("m_UI_UIWin/imgIsNew"));
             Assert.Equal(1, DataController.inst.getLevelState(2));
+            Assert.Equal(50, DataController.inst.getTiLi());
+            Run("click m_UI_UIWin/btnNext", "wait 2.1");
+            Assert.Equal("Level_dianranhuoju", SceneManager.GetActiveScene().name);
+            Assert.Equal(45, DataController.inst.getTiLi());
         }
 
         [Fact]
@@ -98,20 +103,6 @@ namespace Doggame.Tests
             Run("drag levelbenpao/UI/BackPack/nokia levelbenpao/UI/comTrash", "click UIYesNo2/btnYes", "wait 0.6");
             Assert.Null(Find<GList>("levelbenpao/UI/BackPack").GetChild("nokia"));
             Assert.Equal(3, Find<GList>("levelbenpao/UI/BackPack").numChildren);
-        }
-
-        [Fact]
-        public void WinGivesFiveUnlocksTheNextLevelAndNextCostsFive()
-        {
-            ToLevel(1);
-            Run("click " + Level1 + "ItemPen", "wait 0.6",
-                "drag leveldognoentry/UI/BackPack/ItemPen " + Level1 + "ItemDogNoEntryLabel", "wait 0.6",
-                "click " + Level1 + "n71", "wait 2.2");
-            Assert.Equal(50, DataController.inst.getTiLi());
-            Assert.True(Shown("m_UI_UIWin/imgIsNew"));
-            Run("click m_UI_UIWin/btnNext", "wait 2.1");
-            Assert.Equal("Level_dianranhuoju", SceneManager.GetActiveScene().name);
-            Assert.Equal(45, DataController.inst.getTiLi());
         }
 
         [Fact]
