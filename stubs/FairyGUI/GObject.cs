@@ -13,14 +13,10 @@ namespace FairyGUI
     public class EventContext
     {
         public EventDispatcher sender { get; internal set; }
-        public object initiator { get; internal set; }
-        public string type { get; internal set; }
         public object data;
-        internal bool defaultPrevented, stopped;
+        internal bool defaultPrevented;
 
         public void PreventDefault() { defaultPrevented = true; }
-        public bool isDefaultPrevented { get { return defaultPrevented; } }
-        public void StopPropagation() { stopped = true; }
     }
 
     public class EventListener
@@ -38,11 +34,8 @@ namespace FairyGUI
         public bool isEmpty { get { return callbacks.Count == 0; } }
         public void Add(EventCallback1 callback) { callbacks.Add(callback); }
         public void Add(EventCallback0 callback) { callbacks.Add(callback); }
-        public void Remove(EventCallback1 callback) { callbacks.Remove(callback); }
-        public void Remove(EventCallback0 callback) { callbacks.Remove(callback); }
         public void Set(EventCallback1 callback) { callbacks.Clear(); Add(callback); }
         public void Set(EventCallback0 callback) { callbacks.Clear(); Add(callback); }
-        public void Clear() { callbacks.Clear(); }
         public bool Call(object data = null) { return owner.DispatchEvent(type, data); }
     }
 
@@ -58,18 +51,16 @@ namespace FairyGUI
 
         public bool hasEventListeners(string type) { return listeners.TryGetValue(type, out EventListener l) && !l.isEmpty; }
 
-        public bool DispatchEvent(string type, object data = null) { return Dispatch(type, data, this).defaultPrevented; }
-
-        internal EventContext Dispatch(string type, object data, object initiator)
+        public bool DispatchEvent(string type, object data = null)
         {
-            EventContext context = new EventContext { sender = this, type = type, data = data, initiator = initiator };
+            EventContext context = new EventContext { sender = this, data = data };
             if (listeners.TryGetValue(type, out EventListener l))
                 foreach (Delegate d in l.callbacks.ToArray())
                 {
                     if (d is EventCallback1 c1) c1(context);
                     else ((EventCallback0)d)();
                 }
-            return context;
+            return context.defaultPrevented;
         }
     }
 
@@ -87,7 +78,6 @@ namespace FairyGUI
         public bool visible = true;
         public bool grayed;
         public bool touchable = true;
-        public float alpha = 1;
         public int sortingOrder;
         public bool draggable;
         public bool isDisposed { get; private set; }
@@ -309,7 +299,6 @@ namespace FairyGUI
             }
         }
 
-        public string selectedPage { get { return index.ToString(); } set { selectedIndex = int.Parse(value); } }
     }
 
     public static class GearBase

@@ -82,9 +82,8 @@ namespace FairyGUI
             if (o is GButton b && b.relatedController != null) b.parent.GetController(b.relatedController).selectedIndex = b.relatedPage;
             for (GObject n = o; n != null; n = n.parent)
             {
-                EventContext context = n.Dispatch("onClick", null, o);
-                if (n.parent is GList list) list.Dispatch("onClickItem", n, o);
-                if (context.stopped) break;
+                n.DispatchEvent("onClick");
+                if (n.parent is GList list) list.DispatchEvent("onClickItem", n);
             }
         }
 

@@ -14,8 +14,6 @@ namespace FairyGUI.Utils
         internal readonly XElement element;
 
         internal XML(XElement element) { this.element = element; }
-
-        public string GetAttribute(string name) { return (string)element.Attribute(name); }
     }
 }
 

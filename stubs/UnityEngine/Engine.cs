@@ -363,14 +363,11 @@ namespace UnityEngine
     public static class Mathf
     {
         public static int FloorToInt(float f) { return (int)Math.Floor(f); }
-        public static float Clamp(float v, float min, float max) { return Math.Min(Math.Max(v, min), max); }
     }
 
     public static class Random
     {
-        static System.Random random = new System.Random();
-        /// <summary>Lets a test fix the sequence.</summary>
-        public static void InitState(int seed) { random = new System.Random(seed); }
+        static readonly System.Random random = new System.Random();
         public static int Range(int min, int max) { return max <= min ? min : random.Next(min, max); }
         public static float Range(float min, float max) { return min + (float)random.NextDouble() * (max - min); }
     }

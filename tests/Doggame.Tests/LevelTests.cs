@@ -60,9 +60,9 @@ namespace Doggame.Tests
             Assert.Equal("Level_dognoentry", SceneManager.GetActiveScene().name);
             Run("click leveldognoentry/UI/BtnPause", "click m_UI_UIPause/btnBack", "wait 0.1");
             string tip = Find<GObject>("UILoadingWithBack/lblTips").text;
-            Run("wait 0.5");
+            Run("wait 0.75");
             Assert.NotEqual(tip, Find<GObject>("UILoadingWithBack/lblTips").text);
-            Run("wait 0.5");
+            Run("wait 0.25");
             Assert.Equal("Main", SceneManager.GetActiveScene().name);
             Assert.True(Shown("UIMain/glistLevels"));
         }

@@ -15,6 +15,7 @@ namespace Doggame.Tests
         {
             ToMainMenu();
             Assert.Equal("50", Text("UIMain/n135/n16"));
+            Run("wait 1.1");
             Assert.Matches(@"^0[45]:\d\d$", Text("UIMain/n135/n17"));
             Run("click UIMain/btnStart", "click UIMain/btnStartChapter1", "click UIMain/glistLevels/#0", "wait 0.1");
             Assert.Equal("-5", Text("UITiLiEffect/ntili"));
