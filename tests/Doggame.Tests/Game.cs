@@ -34,6 +34,8 @@ namespace Doggame.Tests
 
         protected static void Start() { Program.Start(); }
 
+        protected static string Scene { get { return UnityEngine.SceneManagement.SceneManager.GetActiveScene().name; } }
+
         /// <summary>A first start: logo, the first story skipped after 3 s, then the main menu.</summary>
         protected static void ToMainMenu()
         {

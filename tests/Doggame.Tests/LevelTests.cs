@@ -1,5 +1,4 @@
 using FairyGUI;
-using UnityEngine.SceneManagement;
 using Xunit;
 
 namespace Doggame.Tests
@@ -20,7 +19,7 @@ namespace Doggame.Tests
             Assert.Equal(1, DataController.inst.getLevelState(2));
             Assert.Equal(50, DataController.inst.getTiLi());
             Run("click m_UI_UIWin/btnNext", "wait 2.1");
-            Assert.Equal("Level_dianranhuoju", SceneManager.GetActiveScene().name);
+            Assert.Equal("Level_dianranhuoju", Scene);
             Assert.Equal(45, DataController.inst.getTiLi());
         }
 
@@ -57,13 +56,13 @@ namespace Doggame.Tests
             Assert.False(Shown("m_UI_UIPause"));
             Run("click leveldognoentry/UI/BtnPause", "click m_UI_UIPause/btnRestart", "wait 2.1");
             Assert.Equal(40, DataController.inst.getTiLi());
-            Assert.Equal("Level_dognoentry", SceneManager.GetActiveScene().name);
+            Assert.Equal("Level_dognoentry", Scene);
             Run("click leveldognoentry/UI/BtnPause", "click m_UI_UIPause/btnBack", "wait 0.1");
             string tip = Find<GObject>("UILoadingWithBack/lblTips").text;
             Run("wait 0.75");
             Assert.NotEqual(tip, Find<GObject>("UILoadingWithBack/lblTips").text);
             Run("wait 0.25");
-            Assert.Equal("Main", SceneManager.GetActiveScene().name);
+            Assert.Equal("Main", Scene);
             Assert.True(Shown("UIMain/glistLevels"));
         }
 
@@ -113,9 +112,9 @@ namespace Doggame.Tests
             Assert.True(Shown("UI_UIQuestion"));
             Run("click UI_UIQuestion/btnClose", "click UILose/btnReplay", "wait 2.1");
             Assert.Equal(40, DataController.inst.getTiLi());
-            Assert.Equal("Level_dognoentry", SceneManager.GetActiveScene().name);
+            Assert.Equal("Level_dognoentry", Scene);
             Run("click " + Level1 + "n71", "wait 2.2", "click UILose/btnBack", "wait 1.1");
-            Assert.Equal("Main", SceneManager.GetActiveScene().name);
+            Assert.Equal("Main", Scene);
             Assert.True(Shown("UIMain/glistLevels"));
         }
     }

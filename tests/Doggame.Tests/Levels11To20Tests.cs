@@ -1,4 +1,3 @@
-using UnityEngine.SceneManagement;
 using Xunit;
 
 namespace Doggame.Tests
@@ -211,9 +210,9 @@ namespace Doggame.Tests
             Run(Tap("gaokong", "n204"), "wait 2.1");
             AssertEnding("gaokong_1");
             Run("click m_UI_UIWin/btnNext");
-            Assert.Equal("ManHua02", SceneManager.GetActiveScene().name);
+            Assert.Equal("ManHua02", Scene);
             Run("wait 3.1", "click btnSkip", "wait 1.1");
-            Assert.Equal("Main", SceneManager.GetActiveScene().name);
+            Assert.Equal("Main", Scene);
             Assert.True(Shown("UIMain/btnStart"));
         }
 

@@ -1,13 +1,10 @@
 using FairyGUI;
-using UnityEngine.SceneManagement;
 using Xunit;
 
 namespace Doggame.Tests
 {
     public class MenuTests : Game
     {
-        static string Scene { get { return SceneManager.GetActiveScene().name; } }
-
         static string Text(string path) { return Program.Find(path).text; }
 
         [Fact]

@@ -1,5 +1,4 @@
 using FairyGUI;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
@@ -7,8 +6,6 @@ namespace Doggame.Tests
 {
     public class StartTests : Game
     {
-        static string Scene { get { return SceneManager.GetActiveScene().name; } }
-
         [Fact]
         public void FirstStartShowsTheLogoThenTheFirstStoryThenTheMainMenu()
         {
