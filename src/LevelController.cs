@@ -447,14 +447,13 @@ public class LevelController : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The index argument and bFlag are not used; every hint button requests the same reward with
-	/// tipsIndex 3.
+	/// bFlag is not used; each hint button requests the reward with its own index as tipsIndex.
 	/// </summary>
 	private void clickTips(int index)
 	{
 		adController.instance.remove_banner();
 		int bFlag = DataController.inst.getLevelTipsState(SceneManager.GetActiveScene().name.Split('_')[1]);
-		GameController.inst.tipsIndex = 3;
+		GameController.inst.tipsIndex = index;
 
 		GameController.inst.callback_Reward();
 	}

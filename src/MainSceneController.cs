@@ -56,7 +56,7 @@ public class MainSceneController : MonoBehaviour
     }
 
     /// <summary>
-    /// State 0 means locked and is shown on page 4; every other level in list one goes back to page
+    /// State 4 means locked and is shown on page 4; every other level in list one goes back to page
     /// 0. Only page 1 is reset in list two.
     /// </summary>
     private void itemStateUpdate()
@@ -67,7 +67,7 @@ public class MainSceneController : MonoBehaviour
 
             int t_static = DataController.inst.getLevelState(i + 1);
 
-            if (t_static == 0)
+            if (t_static == 4)
             {
                 t_itemLevel.m_c1.selectedIndex = 4;
             }

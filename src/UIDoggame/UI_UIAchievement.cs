@@ -214,9 +214,9 @@ namespace UIDoggame
 
 			var state = DataController.inst.getAchievementsState(item.mAchievements.Index);
 
-			// Unlocked entries, or any entry when ads are removed, open directly; otherwise the
-			// player is offered a rewarded ad.
-			if (state || Prefs.IsADRemoved)
+			// Unlocked entries, entries opened by an ad, or any entry when ads are removed, open
+			// directly; otherwise the player is offered a rewarded ad.
+			if (state || Prefs.IsADRemoved || DataController.inst.getNoAchievementsState(item.mAchievements.Index))
 			{
 				showAchievementDetail();
 			}
@@ -227,13 +227,14 @@ namespace UIDoggame
 					GameController.inst.isTiliReward = false;
 
 
-					// Only on ad success is the entry marked as ad-unlocked, and the cells redrawn
-					// so the lock mark disappears.
+					// Only on ad success is the entry marked as ad-unlocked, the cells redrawn so
+					// the lock mark disappears, and its detail opened.
 					adController.instance.request_jili(string.Empty, () =>
 					{
 						DataController.inst.setNoAchievementsState(item.mAchievements.Index, 1);
 
 						refresh();
+						showAchievementDetail();
 					});
 
 				}, () =>
@@ -257,7 +258,7 @@ namespace UIDoggame
 			umengController.instance.UmengEvent("spjhsbcj" + m_UI_achieveitem.m_n56.text);
 			var state = DataController.inst.getAchievementsState(item.mAchievements.Index);
 
-			if (state || Prefs.IsADRemoved)
+			if (state || Prefs.IsADRemoved || DataController.inst.getNoAchievementsState(item.mAchievements.Index))
 			{
 
 				showAchievementDetail();
@@ -272,6 +273,7 @@ namespace UIDoggame
 						DataController.inst.setNoAchievementsState(item.mAchievements.Index, 1);
 
 						refresh();
+						showAchievementDetail();
 					});
 				}, () =>
 				{
@@ -321,8 +323,7 @@ namespace UIDoggame
 		}
 
 		/// <summary>
-		/// Counts new flags: 1 drives the left dot and -1 the right dot. Each dot shows the
-		/// combined total. For example, two 1s and one -1 show 3 on both dots.
+		/// Counts new flags: 1 drives the left dot and -1 the right dot, each showing its own count.
 		/// </summary>
 		private void updateAllNewNumber()
 		{
@@ -344,7 +345,7 @@ namespace UIDoggame
 			if (number_0 > 0)
 			{
 				m_comRedPointTipLeft.visible = true;
-				m_comRedPointTipLeft.m_lblNum.text = string.Empty + (number_0 + number_1);
+				m_comRedPointTipLeft.m_lblNum.text = string.Empty + number_0;
 			}
 			else
 				m_comRedPointTipLeft.visible = false;
@@ -352,7 +353,7 @@ namespace UIDoggame
 			if (number_1 > 0)
 			{
 				m_comRedPointTipRight.visible = true;
-				m_comRedPointTipRight.m_lblNum.text = string.Empty + (number_0 + number_1);
+				m_comRedPointTipRight.m_lblNum.text = string.Empty + number_1;
 			}
 			else
 				m_comRedPointTipRight.visible = false;

@@ -36,17 +36,22 @@ namespace Doggame.Tests
 
         protected static string Scene { get { return UnityEngine.SceneManagement.SceneManager.GetActiveScene().name; } }
 
-        /// <summary>A first start: logo, the first story skipped after 3 s, then the main menu.</summary>
-        protected static void ToMainMenu()
+        /// <summary>
+        /// A first start: logo, the first story skipped after 3 s, then the main menu, built from a
+        /// save in which level <paramref name="open"/> is open as well, as for a player who got that far.
+        /// </summary>
+        protected static void ToMainMenu(int open = 1)
         {
             Start();
-            Run("wait 4.1", "click btnSkip", "wait 1.1");
+            Run("wait 4.1");
+            DataController.inst.setLevelState(open, 1);
+            Run("click btnSkip", "wait 1.1");
         }
 
         /// <summary>From a first start through the level list into level n (1-20), ready to play.</summary>
         protected static void ToLevel(int n)
         {
-            ToMainMenu();
+            ToMainMenu(n);
             Run("click UIMain/btnStart", "click UIMain/btnStartChapter1", "click UIMain/glistLevels/#" + (n - 1), "wait 2.7");
         }
 

@@ -8,7 +8,7 @@ namespace Doggame.Tests
         const string Level1 = "leveldognoentry/Content/";
 
         [Fact]
-        public void Level1PenOnTheLabelThenTheDoorWinsFiveStaminaAndTheNextLevel()
+        public void Level1PenOnTheLabelThenTheDoorWinsFiveStaminaAndOpensLevel2()
         {
             ToLevel(1);
             Run("click " + Level1 + "ItemPen", "wait 0.6",
@@ -18,7 +18,9 @@ namespace Doggame.Tests
             Assert.True(Shown("m_UI_UIWin/imgIsNew"));
             Assert.Equal(1, DataController.inst.getLevelState(2));
             Assert.Equal(50, DataController.inst.getTiLi());
-            Run("click m_UI_UIWin/btnNext", "wait 2.1");
+            Run("click m_UI_UIWin/btnBack", "wait 1.1");
+            Assert.Equal(0, Find<GComponent>("UIMain/glistLevels/#1").GetController("c1").selectedIndex);
+            Run("click UIMain/glistLevels/#1", "wait 2.7");
             Assert.Equal("Level_dianranhuoju", Scene);
             Assert.Equal(45, DataController.inst.getTiLi());
         }
@@ -64,6 +66,7 @@ namespace Doggame.Tests
             Run("wait 0.25");
             Assert.Equal("Main", Scene);
             Assert.True(Shown("UIMain/glistLevels"));
+            Assert.False(Shown("UIMain/glistLevels2"));
         }
 
         [Fact]
@@ -73,14 +76,15 @@ namespace Doggame.Tests
             Run("click leveldognoentry/UI/BtnQuestion");
             Assert.True(Find<GObject>("UI_UIQuestion/btnTip01").enabled);
             Assert.False(Find<GObject>("UI_UIQuestion/btnTip02").enabled);
-            Run("click UI_UIQuestion/btnClose");
-            GameController.inst.showTips(0);
+            Run("click UI_UIQuestion/btnTip01", "wait 0.1");
             Assert.Equal(DataController.inst.getLevelTip("dognoentry", 1), Find<GObject>("UIYes/lblContent").text);
             Assert.Equal(1, DataController.inst.getLevelTipsState("dognoentry"));
-            Run("click UIYes/btnClose");
-            GameController.inst.showTips(2);
+            Assert.True(Find<GObject>("UI_UIQuestion/btnTip02").enabled);
+            Assert.False(Find<GObject>("UI_UIQuestion/btnTip03").enabled);
+            Run("click UIYes/btnClose", "click UI_UIQuestion/btnTip02", "wait 0.1");
+            Assert.Equal(DataController.inst.getLevelTip("dognoentry", 2), Find<GObject>("UIYes/lblContent").text);
             Assert.Equal(2, DataController.inst.getLevelTipsState("dognoentry"));
-            Run("click UIYes/btnClose", "click leveldognoentry/UI/BtnQuestion", "click UI_UIQuestion/btnTip03", "wait 0.1");
+            Run("click UIYes/btnClose", "click UI_UIQuestion/btnTip03", "wait 0.1");
             Assert.Contains("[video] play Data/dognoentry.mp4", output.ToString());
             Assert.Equal(3, DataController.inst.getLevelTipsState("dognoentry"));
         }
@@ -108,8 +112,9 @@ namespace Doggame.Tests
         public void LoseDialogOffersTipsReplayAndBack()
         {
             ToLevel(1);
-            Run("click " + Level1 + "n71", "wait 2.2", "click UILose/btnShowTips");
-            Assert.True(Shown("UI_UIQuestion"));
+            Run("click " + Level1 + "n71", "wait 2.2", "click UILose/btnShowTips", "click UI_UIQuestion/btnTip01", "wait 0.1");
+            Assert.Equal(DataController.inst.getLevelTip("dognoentry", 1), Find<GObject>("UIYes/lblContent").text);
+            Run("click UIYes/btnClose");
             Run("click UI_UIQuestion/btnClose", "click UILose/btnReplay", "wait 2.1");
             Assert.Equal(40, DataController.inst.getTiLi());
             Assert.Equal("Level_dognoentry", Scene);

@@ -15,6 +15,8 @@ namespace Doggame.Tests
                 ToLevel(2);
                 Run("click " + C + "anniu5", "wait 2.2");
                 AssertEnding("dianranhuoju_1");
+                Run("click m_UI_UIWin/btnNext", "wait 2.7");
+                Assert.Equal("Level_xingfenji", Scene);
             }
 
             [Fact]

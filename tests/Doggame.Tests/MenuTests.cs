@@ -52,7 +52,7 @@ namespace Doggame.Tests
         [Fact]
         public void LevelSelectGoesThroughTheChaptersIntoALevel()
         {
-            ToMainMenu();
+            ToMainMenu(2);
             Run("click UIMain/btnStart");
             Assert.Equal(1, Find<GComponent>("UIMain").GetController("c1").selectedIndex);
             Run("click UIMain/btnReturn1", "click UIMain/btnStart", "click UIMain/btnStartChapter2");
@@ -73,25 +73,28 @@ namespace Doggame.Tests
         public void LockedLevelsDoNothing()
         {
             ToMainMenu();
-            DataController.inst.setLevelState(3, 0);
-            Run("click UIMain/btnStart", "click UIMain/btnStartChapter2", "click UIMain/glistLevels2/#0", "click UIYes/btnClose",
-                "click UIMain/btnReturn2", "click UIMain/btnStartChapter1", "click UIMain/glistLevels/#2", "wait 0.6");
-            Assert.Equal(4, Find<GComponent>("UIMain/glistLevels/#2").GetController("c1").selectedIndex);
-            Assert.Equal(45, DataController.inst.getTiLi());
+            Run("click UIMain/btnStart", "click UIMain/btnStartChapter1", "click UIMain/glistLevels/#1", "wait 0.6");
+            Assert.Equal(4, Find<GComponent>("UIMain/glistLevels/#1").GetController("c1").selectedIndex);
+            Assert.Equal(50, DataController.inst.getTiLi());
             Assert.False(Shown("UIWhichDay"));
         }
 
         [Fact]
         public void AchievementsListOpenDetailsAndUnlockByAd()
         {
+            const string C = "leveldognoentry/Content/";
             ToLevel(1);
-            Run("click leveldognoentry/Content/n71", "wait 2.2", "click UILose/btnBack", "wait 1.1");
+            Run("click " + C + "n71", "wait 2.2", "click UILose/btnReplay", "wait 2.7", "click " + C + "ItemPen", "wait 0.6",
+                "drag leveldognoentry/UI/BackPack/ItemPen " + C + "ItemDogNoEntryLabel", "wait 0.6",
+                "click " + C + "n71", "wait 2.2", "click m_UI_UIWin/btnBack", "wait 1.1");
             Assert.True(Shown("UIMain/glistLevels"));
             Run("click UIMain/btnReturn2", "click UIMain/btnReturn1");
             Assert.True(Shown("UIMain/RedPointTip"));
             Run("click UIMain/btnAchieve", "wait 0.1");
-            Assert.Equal("0/20", Text("UI_UIAchievement/n101"));
+            Assert.Equal("1/20", Text("UI_UIAchievement/n101"));
             Assert.Equal("1/33", Text("UI_UIAchievement/n83"));
+            Assert.Equal("1", Text("UI_UIAchievement/comRedPointTipLeft/lblNum"));
+            Assert.Equal("1", Text("UI_UIAchievement/comRedPointTipRight/lblNum"));
             Assert.True(Shown("UI_UIAchievement/n68/#0/n59"));
             Run("click UI_UIAchievement/n68/#0");
             Assert.Equal(GameController.inst.getAchievementsInfo("dognoentry_-1").Content, Text("UIAchievementDetail/txtWinContent"));
@@ -99,9 +102,16 @@ namespace Doggame.Tests
             Assert.Equal(0, DataController.inst.getAchievementsIsNew("dognoentry_-1"));
             Run("click UIAchievementDetail/btnClose");
             Assert.False(Shown("UI_UIAchievement/n68/#0/n59"));
-            Assert.True(Shown("UI_UIAchievement/n100/#0/n58"));
-            Run("click UI_UIAchievement/n100/#0", "click UIYesNo/btnYes", "wait 1.1");
-            Assert.False(Shown("UI_UIAchievement/n100/#0/n58"));
+            Assert.False(Shown("UI_UIAchievement/comRedPointTipRight"));
+            Assert.True(Shown("UI_UIAchievement/n100/#1/n58"));
+            Run("click UI_UIAchievement/n100/#1", "click UIYesNo/btnYes", "wait 1.1");
+            Assert.False(Shown("UI_UIAchievement/n100/#1/n58"));
+            string content = GameController.inst.getAchievementsInfo(Find<UIDoggame.UI_achieveitem>("UI_UIAchievement/n100/#1").mAchievements.Index).Content;
+            Assert.Equal(content, Text("UIAchievementDetail/txtWinContent"));
+            Run("click UIAchievementDetail/btnClose", "click UI_UIAchievement/n100/#1");
+            Assert.False(Shown("UIYesNo"));
+            Assert.Equal(content, Text("UIAchievementDetail/txtWinContent"));
+            Run("click UIAchievementDetail/btnClose", "click UI_UIAchievement/n100/#0", "click UIAchievementDetail/btnClose");
             Run("click UI_UIAchievement/btnReturn");
             Assert.False(Shown("UIMain/RedPointTip"));
         }
