@@ -55,6 +55,11 @@ namespace Doggame.Tests
             Run("click UIMain/btnStart", "click UIMain/btnStartChapter1", "click UIMain/glistLevels/#" + (n - 1), "wait 2.7");
         }
 
+        /// <summary>In level 1: the pen on the label, then the door, which wins.</summary>
+        protected static readonly string[] WinLevel1 = { "click leveldognoentry/Content/ItemPen", "wait 0.6",
+            "drag leveldognoentry/UI/BackPack/ItemPen leveldognoentry/Content/ItemDogNoEntryLabel", "wait 0.6",
+            "click leveldognoentry/Content/n71", "wait 2.2" };
+
         /// <summary>The ending's dialog is shown with its achievement, which is now unlocked and marked.</summary>
         protected static void AssertEnding(string achievement)
         {

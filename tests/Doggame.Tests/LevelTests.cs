@@ -11,9 +11,7 @@ namespace Doggame.Tests
         public void Level1PenOnTheLabelThenTheDoorWinsFiveStaminaAndOpensLevel2()
         {
             ToLevel(1);
-            Run("click " + Level1 + "ItemPen", "wait 0.6",
-                "drag leveldognoentry/UI/BackPack/ItemPen " + Level1 + "ItemDogNoEntryLabel", "wait 0.6",
-                "click " + Level1 + "n71", "wait 2.2");
+            Run(WinLevel1);
             AssertEnding("dognoentry_1");
             Assert.True(Shown("m_UI_UIWin/imgIsNew"));
             Assert.Equal(1, DataController.inst.getLevelState(2));

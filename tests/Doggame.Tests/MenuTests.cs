@@ -82,11 +82,10 @@ namespace Doggame.Tests
         [Fact]
         public void AchievementsListOpenDetailsAndUnlockByAd()
         {
-            const string C = "leveldognoentry/Content/";
             ToLevel(1);
-            Run("click " + C + "n71", "wait 2.2", "click UILose/btnReplay", "wait 2.7", "click " + C + "ItemPen", "wait 0.6",
-                "drag leveldognoentry/UI/BackPack/ItemPen " + C + "ItemDogNoEntryLabel", "wait 0.6",
-                "click " + C + "n71", "wait 2.2", "click m_UI_UIWin/btnBack", "wait 1.1");
+            Run("click leveldognoentry/Content/n71", "wait 2.2", "click UILose/btnReplay", "wait 2.7");
+            Run(WinLevel1);
+            Run("click m_UI_UIWin/btnBack", "wait 1.1");
             Assert.True(Shown("UIMain/glistLevels"));
             Run("click UIMain/btnReturn2", "click UIMain/btnReturn1");
             Assert.True(Shown("UIMain/RedPointTip"));
