@@ -581,7 +581,8 @@ public class LevelController : MonoBehaviour
 
 			// Walks up from the object under the pointer to the first ancestor that accepts drops,
 			// sends it onDragMove and remembers it. Once the pointer leaves every such target,
-			// onDragEnd is sent to the remembered ones so they can restore their look.
+			// onDragEnd is sent to the remembered ones so they can restore their look, and they
+			// are forgotten.
 			GObject target = GRoot.inst.touchTarget;
 			while (target != null)
 			{
@@ -605,6 +606,7 @@ public class LevelController : MonoBehaviour
 					m_lastObjs.RemoveAt(k);
 				}
 			}
+			m_lastObjs.Clear();
 		});
 
 

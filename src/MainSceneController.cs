@@ -98,6 +98,13 @@ public class MainSceneController : MonoBehaviour
         }
         if (item.m_c1.selectedIndex == 0)
         {
+            // Level 21 costs no stamina and only shows a notice, so the menu stays open.
+            if (item.m_txtLevelNum.text == "21")
+            {
+                GameController.inst.showMessage("notice", "Chapter2IsComingSoon");
+                return;
+            }
+
             // Costs 5 stamina; when that is refused, the menu stays as it is and the stamina
             // prompt is shown.
             if (!DataController.inst.setTiLi(-5))
@@ -109,13 +116,6 @@ public class MainSceneController : MonoBehaviour
             itemStateUpdate();
             itemNoticeUpdate();
             item.m_c1.selectedIndex = 1;
-
-            // Level 21 still costs stamina but only shows a notice, so the menu stays open.
-            if (item.m_txtLevelNum.text == "21")
-            {
-                GameController.inst.showMessage("notice", "Chapter2IsComingSoon");
-                return;
-            }
 
             // The scene change comes after a 0.5 second delay, and the menu is disposed only after
             // ChangeSceneToLevel.
@@ -189,6 +189,7 @@ public class MainSceneController : MonoBehaviour
         GRoot.inst.AddChild(m_UI_UIshuoming);
         m_UI_UIshuoming.ShowUI();
         Prefs.IsStory02Played = true;
+        m_UI_UIMain.m_btnStory.enabled = true;
         // Loops forever (-1) at half speed until closed.
         m_UI_UIshuoming.m_t0.SetAutoPlay(true, -1, 0);
         m_UI_UIshuoming.m_t0.timeScale = 0.5f;

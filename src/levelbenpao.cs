@@ -248,9 +248,8 @@ public class levelbenpao : MonoBehaviour
         Log.Info("arg1: " + arg1 + " on arg2: " + arg2);
         if (arg1 == "tuoba")
         {
-            // Unlike the other drops this one does not call wao(). If water is the last of the
-            // four flags set, no "wao" sound plays.
             m_LevelController.playTransIndex(m_UI_LevelCurrent.m_Content.m_t4, false); jishui = true;
+            wao();
         }
     }
 

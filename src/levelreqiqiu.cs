@@ -71,11 +71,10 @@ public class levelreqiqiu : MonoBehaviour
         m_UI_LevelCurrent.m_Content.m_t2.SetHook("gameover", m_LevelController.GameOverCallback);
         m_UI_LevelCurrent.m_Content.m_t1.SetHook("gamewin", m_LevelController.GameWinCallback);
 
-        // "chuiqi6" is registered twice and "chuiqi3" is never registered, so only the frame
-        // labels listed here play the sound.
+        // Every chuiqi label on the win timeline plays the blowing sound.
         m_UI_LevelCurrent.m_Content.m_t1.SetHook("chuiqi1", this.chuiqi);
         m_UI_LevelCurrent.m_Content.m_t1.SetHook("chuiqi2", this.chuiqi);
-        m_UI_LevelCurrent.m_Content.m_t1.SetHook("chuiqi6", this.chuiqi);
+        m_UI_LevelCurrent.m_Content.m_t1.SetHook("chuiqi3", this.chuiqi);
         m_UI_LevelCurrent.m_Content.m_t1.SetHook("chuiqi4", this.chuiqi);
         m_UI_LevelCurrent.m_Content.m_t1.SetHook("chuiqi5", this.chuiqi);
         m_UI_LevelCurrent.m_Content.m_t1.SetHook("chuiqi6", this.chuiqi);

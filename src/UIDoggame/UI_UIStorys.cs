@@ -43,8 +43,9 @@ namespace UIDoggame
 
         public void Init()
         {
-            // Set rather than Add, so calling Init again leaves only one click handler.
-            this.onClick.Set(Click);
+            // Set rather than Add, so calling Init again leaves only one click handler. Only a story
+            // in the list opens it; the close button and the empty panel do not.
+            m_n53.onClickItem.Set(onClickedStoryItem);
             // State 1 means the story is open without an ad; state 0 asks for a rewarded ad first.
             if (Prefs.IsStory02Played)
             {

@@ -60,13 +60,13 @@ namespace Doggame.Tests
             Assert.False(Shown("UIMain/glistLevels"));
             Run("click UIMain/glistLevels2/#0");
             Assert.Equal(DataController.inst.getLocalValue("Chapter2IsComingSoon"), Text("UIYes/lblContent"));
-            Assert.Equal(45, DataController.inst.getTiLi());
+            Assert.Equal(50, DataController.inst.getTiLi());
             Run("click UIYes/btnClose", "click UIMain/btnReturn2", "click UIMain/btnStartChapter1", "click UIMain/glistLevels/#1", "wait 0.6");
             Assert.Equal("2", Text("UIWhichDay/lblTitle"));
             Assert.Equal(DataController.inst.getLevelName("dianranhuoju"), Text("UIWhichDay/lblLevelName"));
             Run("wait 2.1");
             Assert.Equal("Level_dianranhuoju", Scene);
-            Assert.Equal(40, DataController.inst.getTiLi());
+            Assert.Equal(45, DataController.inst.getTiLi());
         }
 
         [Fact]
@@ -125,7 +125,9 @@ namespace Doggame.Tests
             Run("click UIshuoming/n29");
             Assert.False(Shown("UIshuoming"));
             Start();
-            Run("wait 2.1", "click UIMain/btnStory", "click UI_UIStorys", "wait 0.1");
+            Run("wait 2.1", "click UIMain/btnStory", "click UI_UIStorys/n39", "wait 0.1");
+            Assert.Equal("Main", Scene);
+            Run("click UI_UIStorys/n53/#0", "wait 0.1");
             Assert.Equal("ManHua02", Scene);
             Run("wait 3", "click btnSkip", "wait 1.1");
             Assert.Equal("Main", Scene);
