@@ -216,13 +216,11 @@ public class GameController : MonoBehaviour {
 
     public int getCurrentLevelIndex()
     {
-        int index = int.Parse(mLevelScenes.Index);
-        return index;
+        return int.Parse(mLevelScenes.Index);
     }
 
     public string getLevelScenesName(string Index)
     {
-        string SceneName = string.Empty;
         foreach(LevelScenes mlevelScene in mLevelScenesList)
         {
             if(mlevelScene.Index == Index)
@@ -232,7 +230,7 @@ public class GameController : MonoBehaviour {
         }
 
         // Returns an empty scene name when no entry has the given index.
-        return SceneName;
+        return string.Empty;
     }
 
     public Achievements getAchievementsInfo(string Index)
@@ -268,7 +266,7 @@ public class GameController : MonoBehaviour {
 
             s.AppendInterval(0.016f).AppendCallback(delegate ()
             {
-                ((GRoot.inst.GetChild("m_UI_UITiLi") as UI_UITiLi)?.m_btnNo.onClick as EventListener)?.Call();
+                (GRoot.inst.GetChild("m_UI_UITiLi") as UI_UITiLi)?.m_btnNo.onClick.Call();
             })
             .Play();
 

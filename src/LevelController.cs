@@ -183,7 +183,7 @@ public class LevelController : MonoBehaviour
 			GRoot.inst.AddChild(aObjectIcon2);
 			// Centres the temporary icon on the touch point by shifting it half its width and half
 			// its height.
-			aObjectIcon2.position = (Vector3)(GRoot.inst.GlobalToLocal(Stage.inst.touchPosition) + new Vector2(-aObjectIcon2.width * 0.5f, -aObjectIcon2.height * 0.5f));
+			aObjectIcon2.position = GRoot.inst.GlobalToLocal(Stage.inst.touchPosition) + new Vector2(-aObjectIcon2.width * 0.5f, -aObjectIcon2.height * 0.5f);
 
 			Log.Info(arg1 + " " + arg2);
 			GameController.inst.showYNMessage2("notice", "areYouSureToDropIt",
@@ -546,7 +546,7 @@ public class LevelController : MonoBehaviour
 		aObjectIcon.sortingOrder = int.MaxValue;
 		GRoot.inst.AddChild(aObjectIcon);
 
-		aObjectIcon.position = (Vector3)m_Content.LocalToRoot(clickedItem.position, GRoot.inst);
+		aObjectIcon.position = m_Content.LocalToRoot(clickedItem.position, GRoot.inst);
 		aObjectIcon.SetPivot(0, 0, true);
 		aObjectIcon.TweenMove(m_UI.m_BackPack.LocalToRoot(aObject.position, GRoot.inst), 0.5f).OnComplete(() =>
 		{

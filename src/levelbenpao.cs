@@ -53,7 +53,7 @@ public class levelbenpao : MonoBehaviour
             m_UI_LevelCurrent.m_Content,
             disposeCurrentLevel,
             onSceneChanged, 2);
-        m_LevelController = GetComponent<LevelController>() as LevelController;
+        m_LevelController = GetComponent<LevelController>();
 
         // Cached once so the same delegate instance is added to every pickable item.
         m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;

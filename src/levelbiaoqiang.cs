@@ -50,7 +50,7 @@ public class levelbiaoqiang : MonoBehaviour
             m_UI_LevelCurrent.m_Content,
             disposeCurrentLevel,
             onSceneChanged, 2);
-        m_LevelController = GetComponent<LevelController>() as LevelController;
+        m_LevelController = GetComponent<LevelController>();
 
         m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;
         mStoryState = StoryState.init;

@@ -45,7 +45,7 @@ public class leveldianranhuoju : MonoBehaviour
             m_UI_LevelCurrent.m_Content,
             disposeCurrentLevel,
             onSceneChanged,1);
-        m_LevelController = GetComponent<LevelController>() as LevelController;
+        m_LevelController = GetComponent<LevelController>();
 
         m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;
         mStoryState = StoryState.init;
