@@ -165,16 +165,16 @@ public class DataController : MonoBehaviour
             Prefs.LevelsState = JsonConvert.SerializeObject(dicLevelsState);
 
             Dictionary<string, int> dicAchievementsState = new Dictionary<string, int>();
-            Dictionary<string, int> tempdic = new Dictionary<string, int>(); // 是否是新成就
-            Dictionary<string, int> tempdic1 = new Dictionary<string, int>(); // 查看成就
+            Dictionary<string, int> dicAchievementsIsNew = new Dictionary<string, int>(); // 是否是新成就
+            Dictionary<string, int> dicNoAchievementsRead = new Dictionary<string, int>(); // 查看成就
 
             Dictionary<string, int> tipsStateDic = new Dictionary<string, int>(); // 提示信函组的状态   
             var Achievements = JsonConvert.DeserializeObject<List<Achievements>>(GameController.inst.AchievementsJson);
             foreach (var item in Achievements)
             {
                 dicAchievementsState[item.Index] = 0;
-                tempdic[item.Index] = 0;
-                tempdic1[item.Index] = 0;
+                dicAchievementsIsNew[item.Index] = 0;
+                dicNoAchievementsRead[item.Index] = 0;
                 // Hint groups use the achievement Index up to its first underscore, so "3_1" and
                 // "3_2" share group "3", stored once.
                 if (tipsStateDic.ContainsKey(item.Index.Split('_')[0]))
@@ -182,9 +182,9 @@ public class DataController : MonoBehaviour
                 tipsStateDic[item.Index.Split('_')[0]] = 0;
             }
             Prefs.AchievementsState = JsonConvert.SerializeObject(dicAchievementsState);
-            Prefs.AchievementsIsNew = JsonConvert.SerializeObject(tempdic);
+            Prefs.AchievementsIsNew = JsonConvert.SerializeObject(dicAchievementsIsNew);
             Prefs.LevelTipsState = JsonConvert.SerializeObject(tipsStateDic);
-            Prefs.NoAchievementsRead = JsonConvert.SerializeObject(tempdic1);
+            Prefs.NoAchievementsRead = JsonConvert.SerializeObject(dicNoAchievementsRead);
 
             Prefs.IsStory01Played = false;
             Prefs.IsStory02Played = false;
@@ -281,15 +281,15 @@ public class DataController : MonoBehaviour
 
     public void setNoAchievementsState(string Index, int state)
     {
-        var tempdic = JsonConvert.DeserializeObject<Dictionary<string, int>>(Prefs.NoAchievementsRead);
-        tempdic[Index] = state;
-        Prefs.NoAchievementsRead = JsonConvert.SerializeObject(tempdic);
+        var dicNoAchievementsRead = JsonConvert.DeserializeObject<Dictionary<string, int>>(Prefs.NoAchievementsRead);
+        dicNoAchievementsRead[Index] = state;
+        Prefs.NoAchievementsRead = JsonConvert.SerializeObject(dicNoAchievementsRead);
     }
     public bool getNoAchievementsState(string Index)
     {
-        var tempdic = JsonConvert.DeserializeObject<Dictionary<string, int>>(Prefs.NoAchievementsRead);
+        var dicNoAchievementsRead = JsonConvert.DeserializeObject<Dictionary<string, int>>(Prefs.NoAchievementsRead);
         // Only a stored value of exactly 1 counts as true.
-        return tempdic[Index] == 1 ? true : false;
+        return dicNoAchievementsRead[Index] == 1 ? true : false;
     }
 
     public bool getAchievementsState(string Index) // get成就的状态
@@ -308,30 +308,28 @@ public class DataController : MonoBehaviour
 
     public string getLevelTip(string levelKey, int index)
     {
-        string tipStr = string.Empty;
-        var LevelTypes = JsonConvert.DeserializeObject<List<LevelTips>>(TipsJson);
-        foreach (var item in LevelTypes)
+        var levelTips = JsonConvert.DeserializeObject<List<LevelTips>>(TipsJson);
+        foreach (var item in levelTips)
         {
             if (item.level == levelKey + "_" + index)
             {
                 return item.tip;
             }
         }
-        return tipStr;
+        return string.Empty;
     }
 
     public string getLocalValue(string key)
     {
-        string tipStr = string.Empty;
-        var LevelTypes = JsonConvert.DeserializeObject<List<LevelTips>>(TipsJson);
-        foreach (var item in LevelTypes)
+        var levelTips = JsonConvert.DeserializeObject<List<LevelTips>>(TipsJson);
+        foreach (var item in levelTips)
         {
             if (item.level == key)
             {
                 return item.tip;
             }
         }
-        return tipStr;
+        return string.Empty;
     }
 
     private void Update()

@@ -65,9 +65,9 @@ public class MainSceneController : MonoBehaviour
         {
             UI_btnLevelInGList t_itemLevel = m_UI_UIMain.m_glistLevels.GetChildAt(i) as UI_btnLevelInGList;
 
-            int t_static = DataController.inst.getLevelState(i + 1);
+            int t_state = DataController.inst.getLevelState(i + 1);
 
-            if (t_static == 4)
+            if (t_state == 4)
             {
                 t_itemLevel.m_c1.selectedIndex = 4;
             }
@@ -184,7 +184,7 @@ public class MainSceneController : MonoBehaviour
 
     private void OnBtnHowToPlayCallback(EventContext context) {
         umengController.instance.UmengEvent("dianjiwanfa");
-        UI_UIshuoming m_UI_UIshuoming = UI_UIshuoming.CreateInstance(); ;
+        UI_UIshuoming m_UI_UIshuoming = UI_UIshuoming.CreateInstance();
         m_UI_UIshuoming.SetSize(GRoot.inst.width, GRoot.inst.height);
         GRoot.inst.AddChild(m_UI_UIshuoming);
         m_UI_UIshuoming.ShowUI();

@@ -94,10 +94,10 @@ public class levelbaseball : MonoBehaviour
 
         // Hooks on t3 set the panel index directly: 0 by "left", 1 by "mid" and "mid1", 2 by
         // "right".
-        m_UI_LevelCurrent.m_Content.m_t3.SetHook("mid", turn);
-        m_UI_LevelCurrent.m_Content.m_t3.SetHook("right", turn2);
-        m_UI_LevelCurrent.m_Content.m_t3.SetHook("mid1", turn);
-        m_UI_LevelCurrent.m_Content.m_t3.SetHook("left", turn1);
+        m_UI_LevelCurrent.m_Content.m_t3.SetHook("mid", turnmid);
+        m_UI_LevelCurrent.m_Content.m_t3.SetHook("right", turnright);
+        m_UI_LevelCurrent.m_Content.m_t3.SetHook("mid1", turnmid);
+        m_UI_LevelCurrent.m_Content.m_t3.SetHook("left", turnleft);
 
         m_UI_LevelCurrent.m_Content.m_t1.SetHook("xialuo", xialuo);
         m_UI_LevelCurrent.m_Content.m_t1.SetHook("chuodi", chuodi);
@@ -141,19 +141,19 @@ public class levelbaseball : MonoBehaviour
         soundController.instance.PlayingSoundNew("zhiyi");
     }
     /// <summary>
-    /// Sets panel index 0 directly, without the button click the turn* hooks use.
+    /// Sets panel index 0 directly, without the button click that turnmid1 to turnright3 use.
     /// </summary>
-    void turn1()
+    void turnleft()
     {
         m_LevelController.m_sceneChange.selectedIndex = 0;
     }
-    void turn()
+    void turnmid()
     {
         m_LevelController.m_sceneChange.selectedIndex = 1;
     }
 
 
-    void turn2()
+    void turnright()
     {
         m_LevelController.m_sceneChange.selectedIndex = 2;
     }

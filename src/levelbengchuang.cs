@@ -17,7 +17,7 @@ public class levelbengchuang : MonoBehaviour
     /// Starts false and only becomes true, so the lamp transition t12 can play once per level
     /// instance.
     /// </summary>
-    private bool isCanClick;
+    private bool isLudengClicked;
     public enum StoryState
     {
         init,
@@ -79,9 +79,8 @@ public class levelbengchuang : MonoBehaviour
         m_UI_LevelCurrent.m_Content.m_jiqimeidian.onDropOn = onDropOn_m_jiqimeidian;
         m_UI_LevelCurrent.m_Content.m_jiqimeidian.stateBangdingSelected();
 
-        // The rabbit girl takes drops but is wired to a handler named as a click handler; it
-        // reacts only to n192.
-        m_UI_LevelCurrent.m_Content.m_rabbitgirl.onDropOn = onClicked_m_rabbitgirl;
+        // The rabbit girl reacts only to n192.
+        m_UI_LevelCurrent.m_Content.m_rabbitgirl.onDropOn = onDropOn_m_rabbitgirl;
         m_UI_LevelCurrent.m_Content.m_rabbitgirl.stateBangdingSelected();
 
         m_UI_LevelCurrent.m_Content.m_youshiyigeludeng.onClicked = onClicked_m_youshiyigeludeng;
@@ -250,16 +249,16 @@ public class levelbengchuang : MonoBehaviour
 
     void onClicked_m_youshiyigeludeng()
     {
-        if(!isCanClick)
+        if(!isLudengClicked)
         {
-            isCanClick = true;
+            isLudengClicked = true;
             m_LevelController.playTransIndex(m_UI_LevelCurrent.m_Content.m_t12, false);
            
         }
 
     }
     
-    void onClicked_m_rabbitgirl(string arg1, string arg2)
+    void onDropOn_m_rabbitgirl(string arg1, string arg2)
     {
         if (arg1 == "n192")
         {

@@ -206,8 +206,8 @@ public class levelgaokong : MonoBehaviour
         m_LevelController.m_sceneChange.selectedIndex = 1;
     }
 
-    bool isCanClick2;
-    bool isCanClick;
+    bool isCloud2Clicked;
+    bool isCloud1Clicked;
     /// <summary>
     /// Starts true so the recording figures react until a gear item is dropped on the uncle.
     /// </summary>
@@ -244,9 +244,9 @@ public class levelgaokong : MonoBehaviour
     private void onClicked_m_cloud2()
     {
         // One-shot: each cloud plays its scene only on the first tap.
-        if (!isCanClick2)
+        if (!isCloud2Clicked)
         {
-            isCanClick2 = true;
+            isCloud2Clicked = true;
             m_LevelController.playTransIndex(m_UI_LevelCurrent.m_Content.m_t3);
         }
 
@@ -255,9 +255,9 @@ public class levelgaokong : MonoBehaviour
 
     private void onClicked_m_cloud1()
     {
-        if (!isCanClick)
+        if (!isCloud1Clicked)
         {
-            isCanClick = true;
+            isCloud1Clicked = true;
             m_LevelController.playTransIndex(m_UI_LevelCurrent.m_Content.m_t2);
         }
     }

@@ -26,7 +26,7 @@ public class levelsheji : MonoBehaviour
     /// <summary>
     /// Set true on the first click and never reset, so the shot fires only once per level.
     /// </summary>
-    bool iscanclick;
+    bool isBoyClicked;
     // Use this for initialization
     void Awake () 
     {
@@ -86,9 +86,9 @@ public class levelsheji : MonoBehaviour
 
     void onClicked_m_boystand1()
     {
-        if (!iscanclick)
+        if (!isBoyClicked)
         {
-            iscanclick = true;
+            isBoyClicked = true;
             m_LevelController.playTransIndex(m_UI_LevelCurrent.m_Content.m_t0, false);
         }
     }

@@ -81,7 +81,7 @@ public class leveltiaoyuan : MonoBehaviour
        });
         // Both m_t1 hooks move the scene once to the right; "over" also starts the loss transition
         // when the jump runs to its end.
-        m_UI_LevelCurrent.m_Content.m_t1.SetHook("tiaoqi",changeToMindle);
+        m_UI_LevelCurrent.m_Content.m_t1.SetHook("tiaoqi",turnright);
         m_UI_LevelCurrent.m_Content.m_t1.SetHook("over",changeToright);
         m_UI_LevelCurrent.m_Content.m_t2.SetHook("gameover", m_LevelController.GameOverCallback);
         m_UI_LevelCurrent.m_Content.m_t3.SetHook("gamewin", m_LevelController.GameWinCallback);
@@ -154,7 +154,7 @@ public class leveltiaoyuan : MonoBehaviour
     {
         soundController.instance.PlayingSoundNew("huanhu");
     }
-    private void changeToMindle() {
+    private void turnright() {
         m_LevelController.onBtnRightClicked(null);
     }
 

@@ -300,7 +300,7 @@ namespace UIDoggame
 
 			GRoot.inst.AddChild(mUI_UIAchievementDetail.asCom);
 
-			mUI_UIAchievementDetail.m_lblTitle.text = DataController.inst.getLevelName(item.mAchievements.Index).ToString();
+			mUI_UIAchievementDetail.m_lblTitle.text = DataController.inst.getLevelName(item.mAchievements.Index);
 			mUI_UIAchievementDetail.m_achieveitem.url = item.mAchievements.TipURL;
 			mUI_UIAchievementDetail.m_txtWinContent.text = item.mAchievements.Content;
 
@@ -327,33 +327,32 @@ namespace UIDoggame
 		/// </summary>
 		private void updateAllNewNumber()
 		{
-			var Achievements = Prefs.AchievementsIsNew;
-			var dictionary_ = JsonConvert.DeserializeObject<Dictionary<string, int>>(Achievements);
+			var dicIsNew = JsonConvert.DeserializeObject<Dictionary<string, int>>(Prefs.AchievementsIsNew);
 
 
-			int number_0 = 0;
-			int number_1 = 0;
+			int newClearCount = 0;
+			int newLoseCount = 0;
 
-			foreach (KeyValuePair<string, int> kv in dictionary_)
+			foreach (KeyValuePair<string, int> kv in dicIsNew)
 			{
 				if (kv.Value == 1)
-					number_0++;
+					newClearCount++;
 				else if (kv.Value == -1)
-					number_1++;
+					newLoseCount++;
 			}
 
-			if (number_0 > 0)
+			if (newClearCount > 0)
 			{
 				m_comRedPointTipLeft.visible = true;
-				m_comRedPointTipLeft.m_lblNum.text = string.Empty + number_0;
+				m_comRedPointTipLeft.m_lblNum.text = string.Empty + newClearCount;
 			}
 			else
 				m_comRedPointTipLeft.visible = false;
 
-			if (number_1 > 0)
+			if (newLoseCount > 0)
 			{
 				m_comRedPointTipRight.visible = true;
-				m_comRedPointTipRight.m_lblNum.text = string.Empty + number_1;
+				m_comRedPointTipRight.m_lblNum.text = string.Empty + newLoseCount;
 			}
 			else
 				m_comRedPointTipRight.visible = false;

@@ -35,15 +35,15 @@ namespace UIDoggame
 			// The scene name must contain "_" followed by the level key (e.g. "Level_12" gives
 			// "12"), or indexing [1] throws.
 			var numberText = SceneManager.GetActiveScene().name.Split('_')[1];
-			var questionId = DataController.inst.getLevelTipsState(numberText);
+			var tipsState = DataController.inst.getLevelTipsState(numberText);
 
-			var uiLockedCost = "已解锁";
+			var unlockedText = "已解锁";
 
 
 
-			// questionId is the number of hints unlocked: 0 enables only hint 1, 1 adds hint 2, 2
+			// tipsState is the number of hints unlocked: 0 enables only hint 1, 1 adds hint 2, 2
 			// enables all three. Any other value leaves the buttons as built.
-			switch (questionId)
+			switch (tipsState)
 			{
 				case 0:
 					this.m_btnTip01.touchable = true;
@@ -56,7 +56,7 @@ namespace UIDoggame
 				case 1:
 					this.m_btnTip01.touchable = true;
 					this.m_btnTip01.grayed = false;
-					this.m_n43.text = uiLockedCost;
+					this.m_n43.text = unlockedText;
 					this.m_btnTip02.touchable = true;
 					this.m_btnTip02.grayed = false;
 					this.m_btnTip03.touchable = false;
@@ -65,10 +65,10 @@ namespace UIDoggame
 				case 2:
 					this.m_btnTip01.touchable = true;
 					this.m_btnTip01.grayed = false;
-					this.m_n43.text = uiLockedCost;
+					this.m_n43.text = unlockedText;
 					this.m_btnTip02.touchable = true;
 					this.m_btnTip02.grayed = false;
-					this.m_n46.text = uiLockedCost;
+					this.m_n46.text = unlockedText;
 					this.m_btnTip03.touchable = true;
 					this.m_btnTip03.grayed = false;
 					break;
