@@ -15,7 +15,6 @@ namespace DG.Tweening
     public class Tween
     {
         internal bool killed;
-        internal TweenCallback onComplete, onUpdate;
 
         public void Kill() { killed = true; }
     }
@@ -37,10 +36,6 @@ namespace DG.Tweening
 
         public Sequence Play() { return this; }
 
-        public Sequence OnComplete(TweenCallback action) { onComplete = action; return this; }
-
-        public Sequence OnUpdate(TweenCallback action) { onUpdate = action; return this; }
-
         bool Update()
         {
             elapsed += Time.deltaTime;
@@ -54,10 +49,7 @@ namespace DG.Tweening
                 steps[i].callback?.Invoke();
             }
             if (killed) return false;
-            onUpdate?.Invoke();
-            if (next < steps.Count) return true;
-            onComplete?.Invoke();
-            return false;
+            return next < steps.Count;
         }
     }
 }

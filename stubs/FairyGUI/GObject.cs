@@ -74,7 +74,6 @@ namespace FairyGUI
         public float x, y;
         public float width, height;
         public float scaleX = 1, scaleY = 1;
-        public float pivotX, pivotY;
         public bool visible = true;
         public bool grayed;
         public bool touchable = true;
@@ -110,7 +109,7 @@ namespace FairyGUI
 
         public void SetSize(float w, float h) { width = w; height = h; }
         public void SetScale(float sx, float sy) { scaleX = sx; scaleY = sy; }
-        public void SetPivot(float px, float py, bool asAnchor = false) { pivotX = px; pivotY = py; }
+        public void SetPivot(float px, float py, bool asAnchor = false) { }
         public void RequestFocus() { }
         public void StartDrag(int touchId = -1) { draggingObject = this; }
 
@@ -236,16 +235,9 @@ namespace FairyGUI
 
     public class GButton : GComponent
     {
-        public bool selected;
         /// <summary>A click sets this controller of the parent to relatedPage.</summary>
         internal string relatedController;
         internal int relatedPage;
-
-        public string title
-        {
-            get { return (GetChild("title") ?? this).text; }
-            set { GObject t = GetChild("title"); if (t != null) t.text = value; else _text = value; }
-        }
     }
 
     public class GList : GComponent
@@ -256,7 +248,6 @@ namespace FairyGUI
     public class GSlider : GComponent
     {
         public double value;
-        public double max = 100;
         public EventListener onChanged { get { return Listener("onChanged"); } }
     }
 
@@ -274,18 +265,13 @@ namespace FairyGUI
 
     public class GGroup : GObject { }
 
-    public class GMovieClip : GObject
-    {
-        public bool playing = true;
-    }
+    public class GMovieClip : GObject { }
 
     public class Controller : EventDispatcher
     {
         public string name;
         internal int pageCount;
         int index;
-
-        public EventListener onChanged { get { return Listener("onChanged"); } }
 
         public int selectedIndex
         {
